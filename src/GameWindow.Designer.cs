@@ -238,7 +238,7 @@ namespace Top_Trumps
             // 
             // currentCardImage
             // 
-            this.currentCardImage.ImageLocation = "Game Resources\\PH_card_image.bmp";
+            this.currentCardImage.ImageLocation = "Game Resources/PH_card_image.bmp";
             this.currentCardImage.Location = new System.Drawing.Point(3, 3);
             this.currentCardImage.Name = "currentCardImage";
             this.currentCardImage.Size = new System.Drawing.Size(166, 70);
