@@ -150,13 +150,13 @@ namespace Top_Trumps {
         {
             do
             {
+                // This is checked first, so a game that ended on the player's own round, won or
+                // lost, goes straight to EndGame without another round.
+                if (gameOver) { break; }
                 //Display the user card in the "User Card" Panel
                 DisplayPlayerCard();
                 if (playerTurn)
                 {
-                    // This is checked before prompting, so a game that ended on the player's
-                    // winning round goes straight to EndGame without asking for a value.
-                    if (gameOver) { break; }
                     MessageBox.Show("It's your turn. Choose a value", "Choose a value", MessageBoxButtons.OK);
                     GameInfoUpdate("It's your turn. Choose a value!");
                     activeButtons = true;
