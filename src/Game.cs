@@ -34,8 +34,8 @@ namespace Top_Trumps {
             this.activeButtons = false;
             this.gameOver = false;
 
-            // The log is filled before the data loads, so the welcome lines are in place even if
-            // loading fails and shows its error box.
+            // The log is filled before the data loads. A load that fails shows its error box and
+            // ends the program.
             SetGameInformation();
             LoadData();
             SetupAudio();
@@ -69,6 +69,8 @@ namespace Top_Trumps {
                 }
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message, "Data File Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                // Without all ten cards no game can be dealt, so the program ends here.
+                Environment.Exit(1);
             }
         }
 

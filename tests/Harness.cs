@@ -38,8 +38,17 @@ namespace TopTrumps.Tests
             return game;
         }
 
+        // A data file error ends the process, so its test runs this program as a child, which
+        // writes each box's caption to standard output.
+        static void Main()
+        {
+            UseDataCopy();
+            File.Delete("Game Resources/data.dat");
+            CloseBoxes(() => new Game().Initialise(), Console.WriteLine);
+        }
+
         // Runs the action while a timer closes every modal form (message box) and notes its caption.
-        internal static List<string> CloseBoxes(Action action)
+        internal static List<string> CloseBoxes(Action action, Action<string> closed = null)
         {
             List<string> captions = new List<string>();
             using (Timer timer = new Timer { Interval = 10 })
@@ -49,6 +58,7 @@ namespace TopTrumps.Tests
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         captions.Add(form.Text);
+                        closed?.Invoke(form.Text);
                         form.Close();
                     }
                 };

@@ -166,10 +166,12 @@ namespace TopTrumps.Tests
         [Fact]
         public void MissingDataFileShowsTheDataFileErrorBox()
         {
-            Harness.UseDataCopy();
-            File.Delete("Game Resources/data.dat");
-
-            Assert.Equal(new[] { "Data File Error" }, Harness.CloseBoxes(() => new Game().Initialise()));
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TopTrumps.Tests.exe") + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process child = Process.Start(start))
+            {
+                Assert.Equal("Data File Error", child.StandardOutput.ReadToEnd().Trim());
+                child.WaitForExit();
+            }
         }
     }
 }
